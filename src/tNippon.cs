@@ -14,6 +14,9 @@ namespace TransferLibrary
     {
         public partial class NameValuePair
         {
+            string niw;
+            string nix;
+
             /// <summary>
             /// Stored in the niw field with no checks, so null or empty names pass through
             /// unchanged.

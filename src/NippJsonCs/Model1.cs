@@ -1,0 +1,6 @@
+namespace TransferLibrary.NippJsonCs
+{
+    public class Model1
+    {
+    }
+}
