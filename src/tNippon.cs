@@ -14,18 +14,18 @@ namespace TransferLibrary
     {
         public partial class NameValuePair
         {
-            string niw;
-            string nix;
+            string Name_;
+            string deger_;
 
             /// <summary>
-            /// Stored in the niw field with no checks, so null or empty names pass through
+            /// Stored in the Name_ field with no checks, so null or empty names pass through
             /// unchanged.
             /// </summary>
-            public string Name { get => niw; set => niw = value; }
+            public string Name { get => Name_; set => Name_ = value; }
             /// <summary>
-            /// Holds the value for Name, kept in nix; setting one never changes the other.
+            /// Holds the value for Name, kept in deger_; setting one never changes the other.
             /// </summary>
-            public string deger { get => nix; set => nix = value; }
+            public string deger { get => deger_; set => deger_ = value; }
 
         }
     }
